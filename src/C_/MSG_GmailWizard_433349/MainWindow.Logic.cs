@@ -1,0 +1,314 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace MSGGmailWizard
+{
+	public partial class MainWindow
+	{
+		private System.ComponentModel.IContainer components;
+		private System.Windows.Forms.TabControl tb_Menu;
+		private System.Windows.Forms.TabPage TabConverter;
+		private System.Windows.Forms.Button btn_Review;
+		private System.Windows.Forms.ImageList ImageList1;
+		private System.Windows.Forms.Button btnConvert;
+		private System.Windows.Forms.Panel Panel2;
+		private System.Windows.Forms.Panel Panel3;
+		private System.Windows.Forms.CheckBox chk_MigrateDelete;
+		private System.Windows.Forms.Label lnk_ShowReport;
+		private System.Windows.Forms.CheckBox chk_IncludeAppointment;
+		private System.Windows.Forms.ComboBox cbo_AutoLabelCategory;
+		private System.Windows.Forms.CheckBox chkAutoLabelCategoryGWiz;
+		private System.Windows.Forms.CheckBox chk_IncludeRule;
+		private System.Windows.Forms.TextBox txt_FolderPath;
+		private System.Windows.Forms.Label lbl_FolderPath;
+		private System.Windows.Forms.TextBox txtGmailWizLabel;
+		private System.Windows.Forms.Label lblGmailWizLabel;
+		private System.Windows.Forms.CheckBox chk_IncludeTask;
+		private System.Windows.Forms.ComboBox cbo_UdfGwiz;
+		private System.Windows.Forms.Label lbl_UdfGwiz;
+		private System.Windows.Forms.Label lblGmailUserName;
+		private System.Windows.Forms.TextBox txt_GmailUsername;
+		private System.Windows.Forms.Label lbl_GmailPassWord;
+		private System.Windows.Forms.TextBox txt_GmailPassword;
+		private System.Windows.Forms.Button btn_GmailDomain;
+		private System.Windows.Forms.Label lbl_GmailDomain;
+		private System.Windows.Forms.Label lblGmailCategory;
+		private System.Windows.Forms.ComboBox cboGmailCategory;
+		private System.Windows.Forms.TextBox txt_GmailDomain;
+		private System.Windows.Forms.Label lblGmailAccountValidate;
+		private System.Windows.Forms.ProgressBar prgGmailValidate;
+		private System.Windows.Forms.GroupBox grpGmailReport;
+		private System.Windows.Forms.Button btnCancel;
+		private System.Windows.Forms.Label lblUploadFinish;
+		private System.Windows.Forms.ProgressBar prgBarUploadedCount;
+		private System.Windows.Forms.Label lbl_ConverterReport;
+		private System.Windows.Forms.Button btn_CloseReport;
+		private System.Windows.Forms.Button btn_ViewReport;
+		private System.Windows.Forms.TextBox txtSourcePst;
+		private System.Windows.Forms.Label lblpath;
+		private System.Windows.Forms.TreeView TreeFolders;
+		private System.Windows.Forms.ImageList imgTreeIcons;
+		private System.Windows.Forms.RichTextBox txtConverstionReport;
+		private System.Windows.Forms.Button BtnReset;
+		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.Label lnk_createLargeMsgFileCLI;
+		private System.Windows.Forms.Panel Panel8;
+		private System.Windows.Forms.Panel Panel9;
+		private System.Windows.Forms.Label lnk_pstConverter;
+		private System.Windows.Forms.Panel Panel6;
+		private System.Windows.Forms.Label Label9;
+		private System.Windows.Forms.Panel Panel10;
+		private System.Windows.Forms.Label lbl_MsgConvertWhatWillDoSlogan;
+		private System.Windows.Forms.Label lblTitleZenberioMsg;
+		private System.Windows.Forms.Panel Panel7;
+		private System.Windows.Forms.Button btn_SalesForceUpload;
+		private System.Windows.Forms.Button btnOpenSourceFolder;
+		private System.Windows.Forms.TabPage TabPage5;
+		private System.Windows.Forms.Panel Panel12;
+		private System.Windows.Forms.Panel Panel13;
+		private System.Windows.Forms.Button btnViewLog;
+		private System.Windows.Forms.Button btn_ClearConversionLog;
+		private System.Windows.Forms.GroupBox GroupBox3;
+		private System.Windows.Forms.DataGridView dgvConversionLog;
+		private System.Windows.Forms.TabPage TabPage6;
+		private System.Windows.Forms.PictureBox picZenberioLogoWizard;
+		private System.Windows.Forms.Label lblDesktopToolHelp;
+		private System.Windows.Forms.LinkLabel lnkLabelDownloadMsgGwizConvTool;
+		private System.Windows.Forms.Label lblMSGWizard;
+		private System.Windows.Forms.LinkLabel lnkLabelMsg2PstConverter;
+		private System.Windows.Forms.Label lblDesktopToolHelpText1;
+		private System.Windows.Forms.LinkLabel lnkLabelTrialHelpGuide;
+		private System.Windows.Forms.Label lblDesktopToolHelpText2;
+		private System.Windows.Forms.Label lblDesktopToolHelpText3;
+		private System.Windows.Forms.Label lblDesktopToolHelpTitle;
+		private System.Windows.Forms.Panel pnlMsgConvertCommon;
+		private System.Windows.Forms.Label lblTitleZenberioMsgGrp;
+		private System.Windows.Forms.Label lblTitleMain;
+		private System.Windows.Forms.ToolStripMenuItem tsm_browse;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+		private System.Windows.Forms.ToolStripMenuItem tsm_copy;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+		private System.Windows.Forms.ToolStripMenuItem tsm_paste;
+		private System.Windows.Forms.ToolStripMenuItem tsm_cut;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+		private System.Windows.Forms.ToolStripMenuItem tsm_selectAll;
+		private System.Windows.Forms.ToolStripMenuItem tsm_delete;
+		private System.Windows.Forms.ContextMenuStrip ContextMenu1;
+		private System.Windows.Forms.FolderBrowserDialog FolderBrowserDialog1;
+		private System.Windows.Forms.SaveFileDialog SaveFileDialog1;
+		private System.Windows.Forms.OpenFileDialog OpenFileDialog1;
+		private System.ComponentModel.BackgroundWorker BkWrkrConvert;
+		private System.ComponentModel.BackgroundWorker BkWrkrUploadUserBatch;
+		private System.Windows.Forms.OpenFileDialog OpenFileDialog2;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dgvColFileName;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dgvColFilePath;
+		private System.Windows.Forms.DataGridViewButtonColumn dgvColDelete;
+		private System.Windows.Forms.ContextMenuStrip clocStrip;
+		private System.Windows.Forms.Label lbl1Converter;
+		private System.Windows.Forms.Label lblTitleBar;
+
+		public MainWindow() {
+			InitializeComponent();
+		}
+
+		protected override void Dispose(bool disposing) {
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
+		}
+
+		private void BkWrkrConvert_DoWork(object sender, DoWorkEventArgs e) {
+		}
+
+		private void BkWrkrUploadUserBatch_DoWork(object sender, DoWorkEventArgs e) {
+		}
+
+		private void BtnConvert_Click(object sender, EventArgs e) {
+		}
+
+		private void BtnReset_Click(object sender, EventArgs e) {
+		}
+
+		private void CommonPane_Paint(object sender, PaintEventArgs e) {
+		}
+
+		private void ContextMenu1_Opening(object sender, CancelEventArgs e) {
+		}
+
+		private void Draw_Border(object sender, PaintEventArgs e) {
+		}
+
+		private void Form1_ResizeBegin(object sender, EventArgs e) {
+		}
+
+		private void Form1_ResizeEnd(object sender, EventArgs e) {
+		}
+
+		private void Form1_SizeChanged(object sender, EventArgs e) {
+		}
+
+		private void Label9_Click(object sender, EventArgs e) {
+		}
+
+		private void MainWindow_Activated(object sender, EventArgs e) {
+		}
+
+		private void MainWindow_FormClosing(object sender, FormClosingEventArgs e) {
+		}
+
+		private void MainWindow_Load(object sender, EventArgs e) {
+			// Mono draws these buttons behind Panel7, and lbl1Converter over the label choice, unless the z-order is set once here.
+			btn_Review.BringToFront();
+			btnConvert.BringToFront();
+			BtnReset.BringToFront();
+			lbl1Converter.SendToBack();
+			cbo_UdfGwiz.SelectedIndex = 0;
+		}
+
+		private void Panel10_Paint(object sender, PaintEventArgs e) {
+		}
+
+		private void Panel1_Paint(object sender, PaintEventArgs e) {
+		}
+
+		private void Panel6_Paint(object sender, PaintEventArgs e) {
+		}
+
+		private void Panel8_Paint(object sender, PaintEventArgs e) {
+		}
+
+		private void Panel9_Paint(object sender, PaintEventArgs e) {
+		}
+
+		private void ResetForm(object sender, EventArgs e) {
+		}
+
+		private void TabPage1_Click(object sender, EventArgs e) {
+		}
+
+		private void TabPage6_Click(object sender, EventArgs e) {
+		}
+
+		private void TreeFolders_AfterCheck(object sender, TreeViewEventArgs e) {
+		}
+
+		private void TreeFolders_AfterSelect(object sender, TreeViewEventArgs e) {
+		}
+
+		private void TreeFolders_DrawNode(object sender, DrawTreeNodeEventArgs e) {
+		}
+
+		private void btnCancel_Click(object sender, EventArgs e) {
+		}
+
+		private void btnOpenSourceFolder_Click(object sender, EventArgs e) {
+		}
+
+		private void btnViewLog_Click(object sender, EventArgs e) {
+		}
+
+		private void btn_ClearConversionLog_Click(object sender, EventArgs e) {
+		}
+
+		private void btn_CloseReport_Click(object sender, EventArgs e) {
+		}
+
+		private void btn_GmailDomain_Click(object sender, EventArgs e) {
+		}
+
+		private void btn_Review_Click(object sender, EventArgs e) {
+		}
+
+		private void btn_SalesForceUpload_Click(object sender, EventArgs e) {
+		}
+
+		private void btn_ViewReport_Click(object sender, EventArgs e) {
+		}
+
+		private void cbo_AutoLabelCategory_SelectedIndexChanged(object sender, EventArgs e) {
+		}
+
+		private void cbo_UdfGwiz_SelectedIndexChanged(object sender, EventArgs e) {
+		}
+
+		private void cbo_gmaildir_SelectedIndexChanged(object sender, EventArgs e) {
+		}
+
+		private void chkAutoLabelCategoryGWiz_CheckChanged(object sender, EventArgs e) {
+		}
+
+		private void chk_IncludeAppointments_CheckedChanged_1(object sender, EventArgs e) {
+		}
+
+		private void chk_IncludeTask_CheckedChanged(object sender, EventArgs e) {
+		}
+
+		private void dgvConversionLog_CellContentClick(object sender, DataGridViewCellEventArgs e) {
+		}
+
+		private void lblFreeDesktopToolHelpText3_Click(object sender, EventArgs e) {
+		}
+
+		private void lblTitleBar_Click(object sender, EventArgs e) {
+		}
+
+		private void lblTitleZenberioMsg_Click(object sender, EventArgs e) {
+		}
+
+		private void lbl_MsgConvertWhatWillDoSlogan_Click(object sender, EventArgs e) {
+		}
+
+		private void lblpath_Click(object sender, EventArgs e) {
+		}
+
+		private void lnkLabelDownloadMsgTool_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+		}
+
+		private void lnkLabelMsgToPstConverter_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+		}
+
+		private void lnkLabelTrialHelpGuide_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+		}
+
+		private void lnk_LargeMsgFileCLI_Click(object sender, EventArgs e) {
+		}
+
+		private void lnk_pstConverter_Click(object sender, EventArgs e) {
+		}
+
+		private void mTABControl1_SelectedIndexChanged(object sender, EventArgs e) {
+		}
+
+		private void toolStripSeparator1_Click(object sender, EventArgs e) {
+		}
+
+		private void toolStripSeparator2_Click_1(object sender, EventArgs e) {
+		}
+
+		private void toolStripSeparator3_Click(object sender, EventArgs e) {
+		}
+
+		private void tsm_browse_Click(object sender, EventArgs e) {
+		}
+
+		private void tsm_copy_Click_1(object sender, EventArgs e) {
+		}
+
+		private void tsm_cut_Click_1(object sender, EventArgs e) {
+		}
+
+		private void tsm_delete_Click(object sender, EventArgs e) {
+		}
+
+		private void tsm_paste_Click_1(object sender, EventArgs e) {
+		}
+
+		private void tsm_selectAll_Click_1(object sender, EventArgs e) {
+		}
+
+		private void txtConverstionReport_TextChanged(object sender, EventArgs e) {
+		}
+	}
+}
