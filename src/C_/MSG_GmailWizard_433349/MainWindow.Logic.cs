@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MSGGmailWizard
@@ -164,7 +166,10 @@ namespace MSGGmailWizard
 			btnConvert.BringToFront();
 			BtnReset.BringToFront();
 			lbl1Converter.SendToBack();
+			foreach (Control control in new Control[] { lblGmailUserName, txt_GmailUsername, lbl_GmailPassWord, txt_GmailPassword })
+				control.Visible = true;
 			cbo_UdfGwiz.SelectedIndex = 0;
+			ShowPage(Panel3);
 		}
 
 		private void Panel10_Paint(object sender, PaintEventArgs e) {
@@ -192,12 +197,15 @@ namespace MSGGmailWizard
 		}
 
 		private void TreeFolders_AfterCheck(object sender, TreeViewEventArgs e) {
+			foreach (TreeNode child in e.Node.Nodes)
+				child.Checked = e.Node.Checked;
 		}
 
 		private void TreeFolders_AfterSelect(object sender, TreeViewEventArgs e) {
 		}
 
 		private void TreeFolders_DrawNode(object sender, DrawTreeNodeEventArgs e) {
+			e.DrawDefault = true;
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e) {
@@ -216,9 +224,14 @@ namespace MSGGmailWizard
 		}
 
 		private void btn_GmailDomain_Click(object sender, EventArgs e) {
+			if (FolderBrowserDialog1.ShowDialog(this) == DialogResult.OK) {
+				txt_GmailDomain.Text = FolderBrowserDialog1.SelectedPath;
+				TreeFolders.Nodes.Clear();
+			}
 		}
 
 		private void btn_Review_Click(object sender, EventArgs e) {
+			ReviewFolders();
 		}
 
 		private void btn_SalesForceUpload_Click(object sender, EventArgs e) {
@@ -309,6 +322,48 @@ namespace MSGGmailWizard
 		}
 
 		private void txtConverstionReport_TextChanged(object sender, EventArgs e) {
+		}
+
+		// Shows the given controls of Panel2, one page of the converter tab, and hides the others.
+		private void ShowPage(params Control[] page) {
+			foreach (Control control in Panel2.Controls)
+				control.Visible = page.Contains(control);
+		}
+
+		private void ShowMessage(int id, params object[] args) {
+			MessageBox.Show(this, string.Format(ResStrings.Get(id), args), ResStrings.Get(13202));
+		}
+
+		// Fills TreeFolders with the chosen MSG folder and all its subfolders and shows it; false, after a message, without a folder.
+		private bool ReviewFolders() {
+			string folder = txt_GmailDomain.Text;
+			if (folder == "") {
+				ShowMessage(15100);
+				return false;
+			}
+			if (!Directory.Exists(folder)) {
+				ShowMessage(15101, folder);
+				return false;
+			}
+			TreeFolders.Nodes.Clear();
+			TreeFolders.Nodes.Add(FolderNode(new DirectoryInfo(folder)));
+			TreeFolders.ExpandAll();
+			ShowPage(TreeFolders);
+			return true;
+		}
+
+		// A checked node named after the folder, showing its number of MSG files, keeping its full path, with a node for each subfolder.
+		private TreeNode FolderNode(DirectoryInfo folder) {
+			TreeNode node = new TreeNode(string.Format("{0} ({1})", folder.Name, MsgFiles(folder.FullName).Length)) {
+				Name = folder.Name, Tag = folder.FullName, Checked = true, ImageKey = ResStrings.Get(90), SelectedImageKey = ResStrings.Get(90)
+			};
+			foreach (DirectoryInfo subfolder in folder.GetDirectories().OrderBy(d => d.Name))
+				node.Nodes.Add(FolderNode(subfolder));
+			return node;
+		}
+
+		private static string[] MsgFiles(string folder) {
+			return Directory.GetFiles(folder).Where(f => Path.GetExtension(f).Equals(".msg", StringComparison.OrdinalIgnoreCase)).OrderBy(f => f).ToArray();
 		}
 	}
 }

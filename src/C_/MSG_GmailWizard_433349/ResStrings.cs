@@ -240,6 +240,8 @@ namespace MSGGmailWizard
 			{ 14713, "Every MSG file in the checked folders becomes a message in your Gmail account, under the label chosen below." },
 			{ 14993, "How do I create a Gmail app password? (Google help)" },
 			{ 15086, "MainWindow" },
+			{ 15100, "Choose the folder that holds your MSG files first." },
+			{ 15101, "The MSG folder does not exist:\n{0}" },
 		};
 
 		public static string Get(int id) {
