@@ -17,6 +17,7 @@ namespace MSGGmailWizard.Tests
 		protected readonly string Folder = Path.Combine(Path.GetTempPath(), "msggwiz-test-" + Guid.NewGuid().ToString("N"));
 
 		protected WindowTest() {
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Folder + ".data");
 			Application.EnableVisualStyles();
 			Window = new MainWindow();
 			Window.Show();
@@ -67,8 +68,9 @@ namespace MSGGmailWizard.Tests
 
 		public void Dispose() {
 			Window.Dispose();
-			if (Directory.Exists(Folder))
-				Directory.Delete(Folder, true);
+			foreach (string folder in new[] { Folder, Folder + ".data" })
+				if (Directory.Exists(folder))
+					Directory.Delete(folder, true);
 		}
 	}
 }

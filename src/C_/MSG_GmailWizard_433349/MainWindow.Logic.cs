@@ -1,9 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
+using MailKit;
+using MailKit.Net.Imap;
+using MailKit.Security;
+using MimeKit;
+using MsgReader.Outlook;
+using OutlookMessage = MsgReader.Outlook.Storage.Message;
 
 namespace MSGGmailWizard
 {
@@ -111,8 +120,29 @@ namespace MSGGmailWizard
 		private System.Windows.Forms.Label lbl1Converter;
 		private System.Windows.Forms.Label lblTitleBar;
 
+		// One MSG file of an upload: the label it goes to, its message once read, and what became of it.
+		private class UploadItem
+		{
+			public string FilePath;
+			public string Label;
+			public MimeMessage Message;
+			public string Result;
+		}
+
+		private List<UploadItem> uploadItems;
+		private bool includeTasks;
+
 		public MainWindow() {
 			InitializeComponent();
+			BkWrkrConvert.RunWorkerCompleted += BkWrkrConvert_RunWorkerCompleted;
+			BkWrkrUploadUserBatch.WorkerReportsProgress = true;
+			BkWrkrUploadUserBatch.WorkerSupportsCancellation = true;
+			BkWrkrUploadUserBatch.ProgressChanged += BkWrkrUploadUserBatch_ProgressChanged;
+			BkWrkrUploadUserBatch.RunWorkerCompleted += BkWrkrUploadUserBatch_RunWorkerCompleted;
+		}
+
+		private bool Uploading {
+			get { return BkWrkrConvert.IsBusy || BkWrkrUploadUserBatch.IsBusy; }
 		}
 
 		protected override void Dispose(bool disposing) {
@@ -121,13 +151,108 @@ namespace MSGGmailWizard
 			base.Dispose(disposing);
 		}
 
+		// Reads every MSG file of the upload into a MIME message; tasks are skipped unless included, unreadable files fail.
 		private void BkWrkrConvert_DoWork(object sender, DoWorkEventArgs e) {
+			foreach (UploadItem item in uploadItems) {
+				try {
+					using (OutlookMessage msg = new OutlookMessage(item.FilePath)) {
+						if (msg.Type == MessageType.Task && !includeTasks)
+							item.Result = ResStrings.Get(15108);
+						else
+							item.Message = ToMimeMessage(msg);
+					}
+				} catch (Exception ex) {
+					item.Result = string.Format(ResStrings.Get(15109), ex.Message);
+				}
+			}
 		}
 
+		private void BkWrkrConvert_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+			BkWrkrUploadUserBatch.RunWorkerAsync(new NetworkCredential(txt_GmailUsername.Text.Trim(), txt_GmailPassword.Text));
+		}
+
+		// Signs in to the IMAP server of the settings and appends each read message to its label; progress 0 means signed in.
 		private void BkWrkrUploadUserBatch_DoWork(object sender, DoWorkEventArgs e) {
+			using (ImapClient client = new ImapClient()) {
+				client.Connect(ConfigurationManager.AppSettings["GmailImapHost"], int.Parse(ConfigurationManager.AppSettings["GmailImapPort"]), SecureSocketOptions.Auto);
+				client.Authenticate((NetworkCredential)e.Argument);
+				BkWrkrUploadUserBatch.ReportProgress(0);
+				Dictionary<string, IMailFolder> labels = new Dictionary<string, IMailFolder>();
+				for (int i = 0; i < uploadItems.Count; i++) {
+					if (BkWrkrUploadUserBatch.CancellationPending) {
+						e.Cancel = true;
+						return;
+					}
+					UploadItem item = uploadItems[i];
+					if (item.Message != null) {
+						try {
+							IMailFolder label;
+							if (!labels.TryGetValue(item.Label, out label))
+								labels[item.Label] = label = GetLabel(client, item.Label);
+							label.Append(new AppendRequest(item.Message, MessageFlags.Seen, item.Message.Date));
+							item.Result = ResStrings.Get(15107);
+						} catch (Exception ex) {
+							item.Result = string.Format(ResStrings.Get(15109), ex.Message);
+						}
+					}
+					BkWrkrUploadUserBatch.ReportProgress(i + 1);
+				}
+			}
+		}
+
+		private void BkWrkrUploadUserBatch_ProgressChanged(object sender, ProgressChangedEventArgs e) {
+			if (e.ProgressPercentage == 0) {
+				lblGmailAccountValidate.Visible = prgGmailValidate.Visible = false;
+				prgBarUploadedCount.Style = ProgressBarStyle.Continuous;
+				prgBarUploadedCount.Maximum = uploadItems.Count;
+				btnCancel.Visible = true;
+				ShowPage(grpGmailReport);
+			}
+			prgBarUploadedCount.Value = e.ProgressPercentage;
+			lblUploadFinish.Text = string.Format(ResStrings.Get(15105), e.ProgressPercentage, uploadItems.Count);
+		}
+
+		// Shows the done page with the report and logs the uploaded files; after a refused sign-in, the server's reason.
+		private void BkWrkrUploadUserBatch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+			lblGmailAccountValidate.Visible = prgGmailValidate.Visible = false;
+			if (e.Error != null) {
+				ShowPage(Panel3);
+				ShowMessage(15104, e.Error.Message);
+				return;
+			}
+			List<UploadItem> done = uploadItems.Where(item => item.Result != null).ToList();
+			List<string> uploaded = done.Where(item => item.Result == ResStrings.Get(15107)).Select(item => item.FilePath).ToList();
+			int skipped = done.Count(item => item.Result == ResStrings.Get(15108));
+			List<string> report = done.Select(item => string.Format(ResStrings.Get(15106), item.FilePath, item.Label, item.Result)).ToList();
+			if (e.Cancelled)
+				report.Add(ResStrings.Get(15111));
+			report.Add(string.Format(ResStrings.Get(15110), uploaded.Count, skipped, done.Count - uploaded.Count - skipped, uploadItems.Count));
+			txtConverstionReport.Text = string.Join(Environment.NewLine, report);
+			Directory.CreateDirectory(Path.GetDirectoryName(ConversionLogFile));
+			File.AppendAllLines(ConversionLogFile, uploaded);
+			txtSourcePst.Text = txt_GmailDomain.Text;
+			ShowPage(lblpath, txtSourcePst, lbl_ConverterReport, btn_ViewReport, btn_CloseReport);
 		}
 
 		private void BtnConvert_Click(object sender, EventArgs e) {
+			if (Uploading)
+				return;
+			if (txt_GmailUsername.Text.Trim() == "") {
+				ShowMessage(15102);
+				return;
+			}
+			if (txt_GmailPassword.Text == "") {
+				ShowMessage(15103);
+				return;
+			}
+			if (TreeFolders.Nodes.Count == 0 && !ReviewFolders())
+				return;
+			uploadItems = new List<UploadItem>();
+			AddCheckedFolders(TreeFolders.Nodes[0], TreeFolders.Nodes[0].Name, cbo_UdfGwiz.SelectedIndex == 0 ? null : cbo_UdfGwiz.Text);
+			includeTasks = chk_IncludeTask.Checked;
+			ShowPage(Panel3);
+			lblGmailAccountValidate.Visible = prgGmailValidate.Visible = true;
+			BkWrkrConvert.RunWorkerAsync();
 		}
 
 		private void BtnReset_Click(object sender, EventArgs e) {
@@ -209,6 +334,7 @@ namespace MSGGmailWizard
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e) {
+			BkWrkrUploadUserBatch.CancelAsync();
 		}
 
 		private void btnOpenSourceFolder_Click(object sender, EventArgs e) {
@@ -221,6 +347,7 @@ namespace MSGGmailWizard
 		}
 
 		private void btn_CloseReport_Click(object sender, EventArgs e) {
+			ShowPage(Panel3);
 		}
 
 		private void btn_GmailDomain_Click(object sender, EventArgs e) {
@@ -238,6 +365,8 @@ namespace MSGGmailWizard
 		}
 
 		private void btn_ViewReport_Click(object sender, EventArgs e) {
+			ShowPage();
+			txtConverstionReport.BringToFront();
 		}
 
 		private void cbo_AutoLabelCategory_SelectedIndexChanged(object sender, EventArgs e) {
@@ -324,8 +453,9 @@ namespace MSGGmailWizard
 		private void txtConverstionReport_TextChanged(object sender, EventArgs e) {
 		}
 
-		// Shows the given controls of Panel2, one page of the converter tab, and hides the others.
+		// Shows the given controls of Panel2, one page of the converter tab, and hides the others and the report.
 		private void ShowPage(params Control[] page) {
+			txtConverstionReport.SendToBack();
 			foreach (Control control in Panel2.Controls)
 				control.Visible = page.Contains(control);
 		}
@@ -364,6 +494,51 @@ namespace MSGGmailWizard
 
 		private static string[] MsgFiles(string folder) {
 			return Directory.GetFiles(folder).Where(f => Path.GetExtension(f).Equals(".msg", StringComparison.OrdinalIgnoreCase)).OrderBy(f => f).ToArray();
+		}
+
+		private static string ConversionLogFile {
+			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "MSGGmailWizard", "ConversionLog.txt"); }
+		}
+
+		// Adds the MSG files of the checked folders under node, each going to mailbox, or without one to the label of its folder.
+		private void AddCheckedFolders(TreeNode node, string label, string mailbox) {
+			if (node.Checked)
+				foreach (string file in MsgFiles((string)node.Tag))
+					uploadItems.Add(new UploadItem { FilePath = file, Label = mailbox ?? label });
+			foreach (TreeNode child in node.Nodes)
+				AddCheckedFolders(child, label + "/" + child.Name, mailbox);
+		}
+
+		private static MimeMessage ToMimeMessage(OutlookMessage msg) {
+			MimeMessage mime = new MimeMessage();
+			if (msg.Sender != null)
+				mime.From.Add(new MailboxAddress(msg.Sender.DisplayName, msg.Sender.Email ?? ""));
+			foreach (Storage.Recipient recipient in msg.Recipients)
+				(recipient.Type == RecipientType.Cc ? mime.Cc : recipient.Type == RecipientType.Bcc ? mime.Bcc : mime.To).Add(new MailboxAddress(recipient.DisplayName, recipient.Email ?? ""));
+			mime.Subject = msg.Subject ?? "";
+			if (msg.SentOn.HasValue)
+				mime.Date = msg.SentOn.Value;
+			BodyBuilder body = new BodyBuilder { TextBody = msg.BodyText, HtmlBody = msg.BodyHtml };
+			foreach (object attachment in msg.Attachments) {
+				Storage.Attachment file = attachment as Storage.Attachment;
+				if (file != null)
+					body.Attachments.Add(file.FileName, file.Data);
+				else
+					body.Attachments.Add(new MessagePart { Message = ToMimeMessage((OutlookMessage)attachment) });
+			}
+			mime.Body = body.ToMessageBody();
+			return mime;
+		}
+
+		// The mailbox of a label, created with its parents ("/" between levels) when the server does not have it yet.
+		private static IMailFolder GetLabel(ImapClient client, string label) {
+			try {
+				return client.GetFolder(label);
+			} catch (FolderNotFoundException) {
+				int slash = label.LastIndexOf('/');
+				IMailFolder parent = slash < 0 ? client.GetFolder(client.PersonalNamespaces[0]) : GetLabel(client, label.Substring(0, slash));
+				return parent.Create(label.Substring(slash + 1), true);
+			}
 		}
 	}
 }

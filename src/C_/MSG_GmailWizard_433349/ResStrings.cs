@@ -242,6 +242,16 @@ namespace MSGGmailWizard
 			{ 15086, "MainWindow" },
 			{ 15100, "Choose the folder that holds your MSG files first." },
 			{ 15101, "The MSG folder does not exist:\n{0}" },
+			{ 15102, "Enter your Gmail address." },
+			{ 15103, "Enter your Gmail app password." },
+			{ 15104, "Could not sign in to Gmail: {0}" },
+			{ 15105, "{0} of {1} MSG files" },
+			{ 15106, "{0}  ->  {1}: {2}" },
+			{ 15107, "uploaded" },
+			{ 15108, "skipped (task item)" },
+			{ 15109, "failed: {0}" },
+			{ 15110, "Uploaded: {0}   Skipped: {1}   Failed: {2}   MSG files: {3}" },
+			{ 15111, "Upload cancelled: the remaining files were not uploaded." },
 		};
 
 		public static string Get(int id) {
