@@ -12,5 +12,6 @@ mkdir -p "$run/base" "$run/state" "$run/mail"
 cp "$here/users" "$run/users"
 sed -e "s#@RUN@#$run#g" -e "s#@PORT@#$port#g" "$here/dovecot.conf" > "$run/dovecot.conf"
 chown dovecot:dovecot "$run/mail"
-dovecot -c "$run/dovecot.conf"
+# Dovecot stays in the background: it must not hold this script's output open.
+dovecot -c "$run/dovecot.conf" </dev/null >"$run/start.log" 2>&1 || { cat "$run/start.log" >&2; exit 1; }
 echo "IMAP stand-in listening on 127.0.0.1:$port (account: $(cut -d: -f1 "$here/users"))"
