@@ -3,55 +3,21 @@ using System.ComponentModel;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using MailKit;
 using MailKit.Net.Imap;
 using MimeKit;
-using MsgKit;
 using Xunit;
 
 namespace MSGGmailWizard.Tests
 {
-	// Uploads to the IMAP stand-in (stubs/imap/start.sh, the account of stubs/imap/users) and reads the messages back.
+	// Uploads to the IMAP stand-in and reads the messages back.
 	public class UploadTest : WindowTest
 	{
-		private const string User = "tester@gmail.com", Password = "app-password-1234";
 		private readonly string root;
 
 		public UploadTest() {
 			root = Path.GetFileName(Folder);
-		}
-
-		private void MakeMsg(string file, string subject, bool task = false) {
-			Sender sender = new Sender("alice@example.com", "Alice");
-			using (Email msg = task ? new MsgKit.Task(sender, subject) : new Email(sender, subject)) {
-				msg.Recipients.AddTo("bob@example.com", "Bob");
-				msg.Recipients.AddCc("carol@example.com", "Carol");
-				msg.BodyText = "Text of " + subject;
-				msg.BodyHtml = "<html><body><p>HTML of " + subject + "</p></body></html>";
-				msg.Attachments.Add(new MemoryStream(Encoding.UTF8.GetBytes("notes")), "notes.txt");
-				Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Folder, file)));
-				if (task)
-					((MsgKit.Task)msg).Save(Path.Combine(Folder, file));
-				else
-					msg.Save(Path.Combine(Folder, file));
-			}
-		}
-
-		// Fills the settings page, presses Upload and pumps the window's messages until both workers are done.
-		private string Upload(string password = Password) {
-			Get<TextBox>("txt_GmailUsername").Text = User;
-			Get<TextBox>("txt_GmailPassword").Text = password;
-			Get<TextBox>("txt_GmailDomain").Text = Folder;
-			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-			return Answer("OK", () => {
-				Click("btnConvert");
-				DateTime end = DateTime.Now.AddSeconds(60);
-				while ((Get<BackgroundWorker>("BkWrkrConvert").IsBusy || Get<BackgroundWorker>("BkWrkrUploadUserBatch").IsBusy) && DateTime.Now < end)
-					Application.DoEvents();
-			});
 		}
 
 		private static ImapClient SignIn() {
@@ -122,7 +88,7 @@ namespace MSGGmailWizard.Tests
 			Assert.True(Get<Panel>("Panel3").Visible);
 			using (ImapClient client = SignIn())
 				Assert.Throws<FolderNotFoundException>(() => client.GetFolder(root));
-			Assert.False(File.Exists(Path.Combine(Folder + ".data", "MSGGmailWizard", "ConversionLog.txt")));
+			Assert.False(File.Exists(LogFile));
 		}
 
 		[Fact]
@@ -148,7 +114,7 @@ namespace MSGGmailWizard.Tests
 			Assert.Contains(Path.Combine(Folder, "good.msg") + "  ->  " + root + ": " + ResStrings.Get(15107), report);
 			Assert.Contains(Path.Combine(Folder, "broken.msg") + "  ->  " + root + ": failed: ", report);
 			Assert.Contains(string.Format(ResStrings.Get(15110), 1, 0, 1, 2), report);
-			Assert.Equal(new[] { Path.Combine(Folder, "good.msg") }, File.ReadAllLines(Path.Combine(Folder + ".data", "MSGGmailWizard", "ConversionLog.txt")));
+			Assert.Equal(new[] { Path.Combine(Folder, "good.msg") }, File.ReadAllLines(LogFile));
 
 			Click("btn_ViewReport");
 			Assert.Equal(0, Get<TabPage>("TabConverter").Controls.GetChildIndex(Get<RichTextBox>("txtConverstionReport")));
@@ -164,7 +130,7 @@ namespace MSGGmailWizard.Tests
 					Click("btnCancel");
 			};
 			Upload();
-			string[] logged = File.ReadAllLines(Path.Combine(Folder + ".data", "MSGGmailWizard", "ConversionLog.txt"));
+			string[] logged = File.ReadAllLines(LogFile);
 			Assert.InRange(logged.Length, 1, 39);
 			Assert.Equal(logged.Length, Mailbox(root).Length);
 			Assert.Contains(ResStrings.Get(15111), Get<RichTextBox>("txtConverstionReport").Text);

@@ -1,27 +1,40 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
+using MsgKit;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace MSGGmailWizard.Tests
 {
-	// Opens the window as Program.Main does, reaches its controls by their field names and answers its dialogs.
+	// Opens the window as Program.Main does, reaches its controls by their field names, answers its dialogs and uploads
+	// to the IMAP stand-in (stubs/imap/start.sh, the account of stubs/imap/users).
 	public abstract class WindowTest : IDisposable
 	{
-		protected readonly MainWindow Window;
+		protected const string User = "tester@gmail.com", Password = "app-password-1234";
+		protected MainWindow Window;
 		protected readonly string Folder = Path.Combine(Path.GetTempPath(), "msggwiz-test-" + Guid.NewGuid().ToString("N"));
 
 		protected WindowTest() {
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Folder + ".data");
 			Application.EnableVisualStyles();
+			OpenWindow();
+		}
+
+		protected void OpenWindow() {
 			Window = new MainWindow();
 			Window.Show();
 			Application.DoEvents();
+		}
+
+		protected string LogFile {
+			get { return Path.Combine(Folder + ".data", "MSGGmailWizard", "ConversionLog.txt"); }
 		}
 
 		protected T Get<T>(string name) {
@@ -40,6 +53,36 @@ namespace MSGGmailWizard.Tests
 				File.WriteAllText(Path.Combine(Folder, file), "");
 			}
 			return Path.Combine(Folder, files[0]);
+		}
+
+		protected void MakeMsg(string file, string subject, bool task = false) {
+			Sender sender = new Sender("alice@example.com", "Alice");
+			using (Email msg = task ? new MsgKit.Task(sender, subject) : new Email(sender, subject)) {
+				msg.Recipients.AddTo("bob@example.com", "Bob");
+				msg.Recipients.AddCc("carol@example.com", "Carol");
+				msg.BodyText = "Text of " + subject;
+				msg.BodyHtml = "<html><body><p>HTML of " + subject + "</p></body></html>";
+				msg.Attachments.Add(new MemoryStream(Encoding.UTF8.GetBytes("notes")), "notes.txt");
+				Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Folder, file)));
+				if (task)
+					((MsgKit.Task)msg).Save(Path.Combine(Folder, file));
+				else
+					msg.Save(Path.Combine(Folder, file));
+			}
+		}
+
+		// Fills the settings page, presses Upload and pumps the window's messages until both workers are done.
+		protected string Upload(string password = Password) {
+			Get<TextBox>("txt_GmailUsername").Text = User;
+			Get<TextBox>("txt_GmailPassword").Text = password;
+			Get<TextBox>("txt_GmailDomain").Text = Folder;
+			System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			return Answer("OK", () => {
+				Click("btnConvert");
+				DateTime end = DateTime.Now.AddSeconds(60);
+				while ((Get<BackgroundWorker>("BkWrkrConvert").IsBusy || Get<BackgroundWorker>("BkWrkrUploadUserBatch").IsBusy) && DateTime.Now < end)
+					Application.DoEvents();
+			});
 		}
 
 		// Does the action, answers the modal dialog it opens with the button of that text and returns the dialog's

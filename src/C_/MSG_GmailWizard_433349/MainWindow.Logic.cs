@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -134,6 +135,9 @@ namespace MSGGmailWizard
 
 		public MainWindow() {
 			InitializeComponent();
+			dgvConversionLog.Columns.AddRange(dgvColFileName, dgvColFilePath, dgvColDelete);
+			dgvColDelete.Text = ResStrings.Get(14609);
+			dgvColDelete.UseColumnTextForButtonValue = true;
 			BkWrkrConvert.RunWorkerCompleted += BkWrkrConvert_RunWorkerCompleted;
 			BkWrkrUploadUserBatch.WorkerReportsProgress = true;
 			BkWrkrUploadUserBatch.WorkerSupportsCancellation = true;
@@ -295,6 +299,7 @@ namespace MSGGmailWizard
 				control.Visible = true;
 			cbo_UdfGwiz.SelectedIndex = 0;
 			ShowPage(Panel3);
+			LoadConversionLog();
 		}
 
 		private void Panel10_Paint(object sender, PaintEventArgs e) {
@@ -341,9 +346,13 @@ namespace MSGGmailWizard
 		}
 
 		private void btnViewLog_Click(object sender, EventArgs e) {
+			Open(ConversionLogFile);
 		}
 
 		private void btn_ClearConversionLog_Click(object sender, EventArgs e) {
+			if (File.Exists(ConversionLogFile))
+				File.Delete(ConversionLogFile);
+			LoadConversionLog();
 		}
 
 		private void btn_CloseReport_Click(object sender, EventArgs e) {
@@ -388,6 +397,12 @@ namespace MSGGmailWizard
 		}
 
 		private void dgvConversionLog_CellContentClick(object sender, DataGridViewCellEventArgs e) {
+			if (e.RowIndex < 0 || e.ColumnIndex != dgvColDelete.Index)
+				return;
+			List<string> entries = File.ReadAllLines(ConversionLogFile).ToList();
+			entries.RemoveAt(e.RowIndex);
+			File.WriteAllLines(ConversionLogFile, entries);
+			LoadConversionLog();
 		}
 
 		private void lblFreeDesktopToolHelpText3_Click(object sender, EventArgs e) {
@@ -421,6 +436,8 @@ namespace MSGGmailWizard
 		}
 
 		private void mTABControl1_SelectedIndexChanged(object sender, EventArgs e) {
+			if (tb_Menu.SelectedTab == TabPage5)
+				LoadConversionLog();
 		}
 
 		private void toolStripSeparator1_Click(object sender, EventArgs e) {
@@ -498,6 +515,20 @@ namespace MSGGmailWizard
 
 		private static string ConversionLogFile {
 			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "MSGGmailWizard", "ConversionLog.txt"); }
+		}
+
+		// One row per entry of the conversion log file: the file's name, its full path and a Delete button.
+		private void LoadConversionLog() {
+			dgvConversionLog.Rows.Clear();
+			if (File.Exists(ConversionLogFile))
+				foreach (string path in File.ReadAllLines(ConversionLogFile))
+					dgvConversionLog.Rows.Add(Path.GetFileName(path), path);
+			btnViewLog.Enabled = dgvConversionLog.Rows.Count > 0;
+		}
+
+		// Opens a folder, a file or a web page through the Windows shell.
+		private static void Open(string target) {
+			Process.Start("explorer.exe", "\"" + target + "\"");
 		}
 
 		// Adds the MSG files of the checked folders under node, each going to mailbox, or without one to the label of its folder.

@@ -1107,7 +1107,7 @@ namespace MSGGmailWizard
 			this.btn_ClearConversionLog.Name = ResStrings.Get(13006);
 			this.btn_ClearConversionLog.Size = new System.Drawing.Size(131, 39);
 			this.btn_ClearConversionLog.TabIndex = 32;
-			this.btn_ClearConversionLog.Text = ResStrings.Get(8367);
+			this.btn_ClearConversionLog.Text = ResStrings.Get(15112);
 			this.btn_ClearConversionLog.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			this.btn_ClearConversionLog.UseVisualStyleBackColor = false;
 			this.btn_ClearConversionLog.Click += new System.EventHandler(this.btn_ClearConversionLog_Click);

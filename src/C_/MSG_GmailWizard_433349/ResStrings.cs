@@ -252,6 +252,7 @@ namespace MSGGmailWizard
 			{ 15109, "failed: {0}" },
 			{ 15110, "Uploaded: {0}   Skipped: {1}   Failed: {2}   MSG files: {3}" },
 			{ 15111, "Upload cancelled: the remaining files were not uploaded." },
+			{ 15112, "Clear Log" },
 		};
 
 		public static string Get(int id) {
