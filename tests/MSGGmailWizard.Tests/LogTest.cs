@@ -42,11 +42,13 @@ namespace MSGGmailWizard.Tests
 		}
 
 		[Fact]
-		public void ClearEmptiesTheGridAndTheFileAndDisablesViewLog() {
+		public void ViewLogOpensTheFileAndClearEmptiesItAndDisablesViewLog() {
 			Directory.CreateDirectory(Path.GetDirectoryName(LogFile));
 			File.WriteAllLines(LogFile, new[] { "/mail/a.msg", "/mail/b.msg" });
 			SelectLogTab();
 			Assert.Equal(2, Grid.Rows.Count);
+			Click("btnViewLog");
+			Assert.Equal(new[] { LogFile }, Opened(1));
 
 			Click("btn_ClearConversionLog");
 			Assert.Empty(Grid.Rows);

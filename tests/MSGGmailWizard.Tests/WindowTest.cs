@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -21,8 +22,21 @@ namespace MSGGmailWizard.Tests
 		protected MainWindow Window;
 		protected readonly string Folder = Path.Combine(Path.GetTempPath(), "msggwiz-test-" + Guid.NewGuid().ToString("N"));
 
+		// The shell stand-in, stubs/explorer.exe, comes first on PATH and hands its argument to an xdg-open of the
+		// tests' own that writes it into the file that MSGGWIZ_OPENED names.
+		static WindowTest() {
+			string bin = Path.Combine(Path.GetTempPath(), "msggwiz-xdg-open");
+			Directory.CreateDirectory(bin);
+			File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$MSGGWIZ_OPENED\"\n");
+			Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+			string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+			Environment.SetEnvironmentVariable("PATH", stubs + ":" + bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+		}
+
 		protected WindowTest() {
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Folder + ".data");
+			Directory.CreateDirectory(Folder + ".data");
+			Environment.SetEnvironmentVariable("MSGGWIZ_OPENED", Path.Combine(Folder + ".data", "opened"));
 			Application.EnableVisualStyles();
 			OpenWindow();
 		}
@@ -80,18 +94,31 @@ namespace MSGGmailWizard.Tests
 			return Answer("OK", () => {
 				Click("btnConvert");
 				DateTime end = DateTime.Now.AddSeconds(60);
-				while ((Get<BackgroundWorker>("BkWrkrConvert").IsBusy || Get<BackgroundWorker>("BkWrkrUploadUserBatch").IsBusy) && DateTime.Now < end)
+				while ((Get<BackgroundWorker>("BkWrkrConvert").IsBusy || Get<BackgroundWorker>("BkWrkrUploadUserBatch").IsBusy) && !Window.IsDisposed && DateTime.Now < end)
 					Application.DoEvents();
 			});
 		}
 
-		// Does the action, answers the modal dialog it opens with the button of that text and returns the dialog's
+		// What the program handed to the shell so far, waiting up to 10 s for the count expected.
+		protected string[] Opened(int count) {
+			string file = Environment.GetEnvironmentVariable("MSGGWIZ_OPENED");
+			for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end && (!File.Exists(file) || File.ReadAllLines(file).Length < count); )
+				System.Threading.Thread.Sleep(50);
+			return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
+		}
+
+		// Calls a control's protected On... method, as a click of the user does.
+		protected static void Raise(Control control, string method, EventArgs e) {
+			control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+		}
+
+		// Does the action, answers the modal dialog it opens that has a button of that text with it and returns the dialog's
 		// message (Mono's message box keeps it in msgbox_text); null when no dialog opened.
 		protected string Answer(string button, Action action) {
 			string message = null;
 			Timer timer = new Timer { Interval = 50 };
 			timer.Tick += delegate {
-				Form dialog = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f != Window && f.Visible);
+				Form dialog = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f != Window && f.Visible && Descendants(f).OfType<Button>().Any(b => b.Text == button));
 				if (dialog == null)
 					return;
 				timer.Stop();

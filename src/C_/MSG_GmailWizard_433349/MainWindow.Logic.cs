@@ -260,6 +260,13 @@ namespace MSGGmailWizard
 		}
 
 		private void BtnReset_Click(object sender, EventArgs e) {
+			if (Uploading)
+				return;
+			txt_GmailUsername.Text = txt_GmailPassword.Text = txt_GmailDomain.Text = txtSourcePst.Text = txtConverstionReport.Text = "";
+			chk_IncludeTask.Checked = false;
+			cbo_UdfGwiz.SelectedIndex = 0;
+			TreeFolders.Nodes.Clear();
+			ShowPage(Panel3);
 		}
 
 		private void CommonPane_Paint(object sender, PaintEventArgs e) {
@@ -269,6 +276,7 @@ namespace MSGGmailWizard
 		}
 
 		private void Draw_Border(object sender, PaintEventArgs e) {
+			ControlPaint.DrawBorder(e.Graphics, Panel2.ClientRectangle, Color.LightGray, ButtonBorderStyle.Solid);
 		}
 
 		private void Form1_ResizeBegin(object sender, EventArgs e) {
@@ -287,6 +295,12 @@ namespace MSGGmailWizard
 		}
 
 		private void MainWindow_FormClosing(object sender, FormClosingEventArgs e) {
+			if (!Uploading)
+				return;
+			if (MessageBox.Show(this, ResStrings.Get(15118), ResStrings.Get(13202), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+				e.Cancel = true;
+			else
+				BkWrkrUploadUserBatch.CancelAsync();
 		}
 
 		private void MainWindow_Load(object sender, EventArgs e) {
@@ -318,6 +332,8 @@ namespace MSGGmailWizard
 		}
 
 		private void ResetForm(object sender, EventArgs e) {
+			if (!Uploading)
+				ShowPage(Panel3);
 		}
 
 		private void TabPage1_Click(object sender, EventArgs e) {
@@ -343,6 +359,10 @@ namespace MSGGmailWizard
 		}
 
 		private void btnOpenSourceFolder_Click(object sender, EventArgs e) {
+			if (txt_GmailDomain.Text == "")
+				ShowMessage(15100);
+			else
+				Open(txt_GmailDomain.Text);
 		}
 
 		private void btnViewLog_Click(object sender, EventArgs e) {
@@ -371,6 +391,7 @@ namespace MSGGmailWizard
 		}
 
 		private void btn_SalesForceUpload_Click(object sender, EventArgs e) {
+			Open(ResStrings.Get(15114));
 		}
 
 		private void btn_ViewReport_Click(object sender, EventArgs e) {
@@ -409,6 +430,7 @@ namespace MSGGmailWizard
 		}
 
 		private void lblTitleBar_Click(object sender, EventArgs e) {
+			Open(ResStrings.Get(15113));
 		}
 
 		private void lblTitleZenberioMsg_Click(object sender, EventArgs e) {
@@ -421,12 +443,15 @@ namespace MSGGmailWizard
 		}
 
 		private void lnkLabelDownloadMsgTool_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+			Open(ResStrings.Get(15115));
 		}
 
 		private void lnkLabelMsgToPstConverter_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+			Open(ResStrings.Get(15117));
 		}
 
 		private void lnkLabelTrialHelpGuide_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+			Open(ResStrings.Get(15116));
 		}
 
 		private void lnk_LargeMsgFileCLI_Click(object sender, EventArgs e) {

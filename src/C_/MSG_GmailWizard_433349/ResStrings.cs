@@ -253,6 +253,12 @@ namespace MSGGmailWizard
 			{ 15110, "Uploaded: {0}   Skipped: {1}   Failed: {2}   MSG files: {3}" },
 			{ 15111, "Upload cancelled: the remaining files were not uploaded." },
 			{ 15112, "Clear Log" },
+			{ 15113, "https://support.google.com/accounts/answer/185833" },
+			{ 15114, "https://www.zenberio.com/upload-msg-files-to-salesforce" },
+			{ 15115, "https://www.zenberio.com/msg-gmail-wizard/download" },
+			{ 15116, "https://www.zenberio.com/msg-gmail-wizard/help" },
+			{ 15117, "https://www.zenberio.com/msg-to-pst-converter" },
+			{ 15118, "An upload is running. Stop it and close the window?" },
 		};
 
 		public static string Get(int id) {
