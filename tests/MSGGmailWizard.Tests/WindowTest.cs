@@ -102,7 +102,7 @@ namespace MSGGmailWizard.Tests
 		// What the program handed to the shell so far, waiting up to 10 s for the count expected.
 		protected string[] Opened(int count) {
 			string file = Environment.GetEnvironmentVariable("MSGGWIZ_OPENED");
-			for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end && (!File.Exists(file) || File.ReadAllLines(file).Length < count); )
+			for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end && (File.Exists(file) ? File.ReadAllLines(file).Length : 0) < count; )
 				System.Threading.Thread.Sleep(50);
 			return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
 		}
