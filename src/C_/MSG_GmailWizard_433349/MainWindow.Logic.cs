@@ -524,13 +524,17 @@ namespace MSGGmailWizard
 			return true;
 		}
 
-		// A checked node named after the folder, showing its number of MSG files, keeping its full path, with a node for each subfolder.
+		// A checked node named after the folder, showing its number of MSG files, keeping its full path, with a node for each readable subfolder.
 		private TreeNode FolderNode(DirectoryInfo folder) {
 			TreeNode node = new TreeNode(string.Format("{0} ({1})", folder.Name, MsgFiles(folder.FullName).Length)) {
 				Name = folder.Name, Tag = folder.FullName, Checked = true, ImageKey = ResStrings.Get(90), SelectedImageKey = ResStrings.Get(90)
 			};
 			foreach (DirectoryInfo subfolder in folder.GetDirectories().OrderBy(d => d.Name))
-				node.Nodes.Add(FolderNode(subfolder));
+				try {
+					node.Nodes.Add(FolderNode(subfolder));
+				} catch (UnauthorizedAccessException) {
+					// A folder that refuses to be listed (on Windows, e.g. the "My Music" link in Documents) has no files to upload.
+				}
 			return node;
 		}
 
