@@ -49,7 +49,8 @@ namespace MSGGmailWizard.Tests
 			Assert.Equal("\"Carol\" <carol@example.com>", message.Cc.ToString());
 			Assert.Contains("Text of Inbox", message.TextBody);
 			Assert.Contains("HTML of Inbox", message.HtmlBody);
-			Assert.Equal("notes.txt", message.Attachments.Cast<MimePart>().Single().FileName);
+			Assert.Equal(new[] { "notes.txt", "logo.png" }, message.Attachments.Cast<MimePart>().Select(part => part.FileName));
+			Assert.Equal("logo", message.Attachments.Last().ContentId);
 			Assert.Equal("Top " + root, Mailbox(root).Single().Subject);
 			Assert.Equal("Clients " + root, Mailbox(root + "/Inbox/Clients").Single().Subject);
 		}

@@ -75,8 +75,9 @@ namespace MSGGmailWizard.Tests
 				msg.Recipients.AddTo("bob@example.com", "Bob");
 				msg.Recipients.AddCc("carol@example.com", "Carol");
 				msg.BodyText = "Text of " + subject;
-				msg.BodyHtml = "<html><body><p>HTML of " + subject + "</p></body></html>";
+				msg.BodyHtml = "<html><body><p>HTML of " + subject + "</p><img src=\"cid:logo\"></body></html>";
 				msg.Attachments.Add(new MemoryStream(Encoding.UTF8.GetBytes("notes")), "notes.txt");
+				msg.Attachments.Add(new MemoryStream(Encoding.UTF8.GetBytes("image")), "logo.png", -1, true, "logo");
 				Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Folder, file)));
 				if (task)
 					((MsgKit.Task)msg).Save(Path.Combine(Folder, file));

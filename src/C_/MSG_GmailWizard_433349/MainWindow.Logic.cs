@@ -582,7 +582,7 @@ namespace MSGGmailWizard
 			foreach (object attachment in msg.Attachments) {
 				Storage.Attachment file = attachment as Storage.Attachment;
 				if (file != null)
-					body.Attachments.Add(file.FileName, file.Data);
+					body.Attachments.Add(file.FileName, file.Data).ContentId = file.ContentId;
 				else
 					body.Attachments.Add(new MessagePart { Message = ToMimeMessage((OutlookMessage)attachment) });
 			}
