@@ -27,8 +27,10 @@ namespace MSGGmailWizard.Tests
 		}
 
 		[Fact]
-		public void ClosingDuringAnUploadAsksNoKeepsTheWindowYesCloses() {
-			MakeMsg("a.msg", "Closing");
+		public void ClosingDuringAnUploadAsksNoKeepsTheWindowYesClosesAfterLoggingTheUploadedFiles() {
+			MakeMsg("m0.msg", "Closing");
+			for (int i = 1; i < 200; i++)
+				File.Copy(Path.Combine(Folder, "m0.msg"), Path.Combine(Folder, "m" + i + ".msg"));
 			string question = null;
 			bool keptOpen = false;
 			BackgroundWorker upload = Get<BackgroundWorker>("BkWrkrUploadUserBatch");
@@ -43,6 +45,7 @@ namespace MSGGmailWizard.Tests
 			Assert.Equal(ResStrings.Get(15118), question);
 			Assert.True(keptOpen);
 			Assert.True(Window.IsDisposed);
+			Assert.Contains(Path.Combine(Folder, "m0.msg"), File.ReadAllLines(LogFile));
 		}
 	}
 }

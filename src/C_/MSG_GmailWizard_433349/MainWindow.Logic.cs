@@ -132,6 +132,7 @@ namespace MSGGmailWizard
 
 		private List<UploadItem> uploadItems;
 		private bool includeTasks;
+		private bool closeAfterUpload;
 
 		public MainWindow() {
 			InitializeComponent();
@@ -222,6 +223,8 @@ namespace MSGGmailWizard
 			if (e.Error != null) {
 				ShowPage(Panel3);
 				ShowMessage(15104, e.Error.Message);
+				if (closeAfterUpload)
+					Close();
 				return;
 			}
 			List<UploadItem> done = uploadItems.Where(item => item.Result != null).ToList();
@@ -236,6 +239,8 @@ namespace MSGGmailWizard
 			File.AppendAllLines(ConversionLogFile, uploaded);
 			txtSourcePst.Text = txt_GmailDomain.Text;
 			ShowPage(lblpath, txtSourcePst, lbl_ConverterReport, btn_ViewReport, btn_CloseReport);
+			if (closeAfterUpload)
+				Close();
 		}
 
 		private void BtnConvert_Click(object sender, EventArgs e) {
@@ -299,8 +304,11 @@ namespace MSGGmailWizard
 				return;
 			if (MessageBox.Show(this, ResStrings.Get(15118), ResStrings.Get(13202), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				e.Cancel = true;
-			else
+			else {
+				// A running upload stops after the current file; the window closes once what it uploaded is logged.
+				e.Cancel = closeAfterUpload = BkWrkrUploadUserBatch.IsBusy;
 				BkWrkrUploadUserBatch.CancelAsync();
+			}
 		}
 
 		private void MainWindow_Load(object sender, EventArgs e) {
